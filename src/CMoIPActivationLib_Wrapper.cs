@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+public class CMoIPActivationLib_Wrapper : System.IDisposable {
+    unsafe CMoIPActivationLib* m_pCMoIpActivationLib;
+
+    public unsafe CMoIPActivationLib_Wrapper() {
+        CMoIPActivationLib* native__ = (CMoIPActivationLib*)Native.@new(8);
+        bool success__ = false;
+        try {
+            m_pCMoIpActivationLib = native__ != null ? Native.ConstructActivationLib(native__) : null;
+            success__ = true;
+        } finally {
+            // If construction throws, the raw block is freed here; on success the field owns it.
+            if (!success__)
+                Native.delete(native__, 8);
+        }
+        GC.KeepAlive(this);
+    }
+
+    void Destroy() {
+        ReleaseNative();
+    }
+
+    unsafe void ReleaseNative() {
+        {
+            CMoIPActivationLib* native__ = m_pCMoIpActivationLib;
+            if (native__ != null) {
+                // The destructor must run before its memory is freed.
+                Native.DestructActivationLib(native__);
+                Native.delete(native__, 8);
+                // Clearing the pointer makes later calls a no-op, so repeated disposal destroys
+                // and frees the object only once.
+                m_pCMoIpActivationLib = null;
+            }
+            GC.KeepAlive(this);
+        }
+    }
+
+    [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing__) {
+        if (disposing__ == true)
+            ReleaseNative();
+        else {
+            ReleaseNative();
+        }
+    }
+
+    public void Dispose() {
+        Dispose(true);
+        GC.SuppressFinalize(this);
+    }
+}
