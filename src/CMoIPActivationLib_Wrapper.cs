@@ -4,15 +4,15 @@ public class CMoIPActivationLib_Wrapper : System.IDisposable {
     unsafe CMoIPActivationLib* m_pCMoIpActivationLib;
 
     public unsafe CMoIPActivationLib_Wrapper() {
-        CMoIPActivationLib* native__ = (CMoIPActivationLib*)Native.@new(8);
-        bool success__ = false;
+        CMoIPActivationLib* native = (CMoIPActivationLib*)Native.@new(8);
+        bool success = false;
         try {
-            m_pCMoIpActivationLib = native__ != null ? Native.ConstructActivationLib(native__) : null;
-            success__ = true;
+            m_pCMoIpActivationLib = native != null ? Native.ConstructActivationLib(native) : null;
+            success = true;
         } finally {
             // If construction throws, the raw block is freed here; on success the field owns it.
-            if (!success__)
-                Native.delete(native__, 8);
+            if (!success)
+                Native.delete(native, 8);
         }
         GC.KeepAlive(this);
     }
@@ -23,11 +23,11 @@ public class CMoIPActivationLib_Wrapper : System.IDisposable {
 
     unsafe void ReleaseNative() {
         {
-            CMoIPActivationLib* native__ = m_pCMoIpActivationLib;
-            if (native__ != null) {
+            CMoIPActivationLib* native = m_pCMoIpActivationLib;
+            if (native != null) {
                 // The destructor must run before its memory is freed.
-                Native.DestructActivationLib(native__);
-                Native.delete(native__, 8);
+                Native.DestructActivationLib(native);
+                Native.delete(native, 8);
                 // Clearing the pointer makes later calls a no-op, so repeated disposal destroys
                 // and frees the object only once.
                 m_pCMoIpActivationLib = null;
@@ -37,8 +37,8 @@ public class CMoIPActivationLib_Wrapper : System.IDisposable {
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing__) {
-        if (disposing__ == true)
+    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
+        if (disposing == true)
             ReleaseNative();
         else {
             ReleaseNative();
