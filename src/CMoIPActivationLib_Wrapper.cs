@@ -22,23 +22,21 @@ public class CMoIPActivationLib_Wrapper : System.IDisposable {
     }
 
     unsafe void ReleaseNative() {
-        {
-            CMoIPActivationLib* native = m_pCMoIpActivationLib;
-            if (native != null) {
-                // The destructor must run before its memory is freed.
-                Native.DestructActivationLib(native);
-                Native.delete(native, 8);
-                // Clearing the pointer makes later calls a no-op, so repeated disposal destroys
-                // and frees the object only once.
-                m_pCMoIpActivationLib = null;
-            }
-            GC.KeepAlive(this);
+        CMoIPActivationLib* native = m_pCMoIpActivationLib;
+        if (native != null) {
+            // The destructor must run before its memory is freed.
+            Native.DestructActivationLib(native);
+            Native.delete(native, 8);
+            // Clearing the pointer makes later calls a no-op, so repeated disposal destroys
+            // and frees the object only once.
+            m_pCMoIpActivationLib = null;
         }
+        GC.KeepAlive(this);
     }
 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing) {
-        if (disposing == true)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        if (disposing)
             ReleaseNative();
         else {
             ReleaseNative();
